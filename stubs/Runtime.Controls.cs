@@ -3,9 +3,11 @@
 // generated code puts them. The symbol art is missing: a picture is a blank box labelled with its symbol name.
 namespace Neo.ApplicationFramework.Controls.Controls
 {
+    using System;
     using System.Collections.Generic;
     using System.ComponentModel;
     using System.Drawing;
+    using System.Globalization;
     using System.Windows.Forms;
     using Neo.ApplicationFramework.Common.Alias.Entities;
     using Neo.ApplicationFramework.Common.Dynamics;
@@ -131,7 +133,7 @@ namespace Neo.ApplicationFramework.Controls.Controls
         {
         }
 
-        protected override void OnTextChanged(System.EventArgs e)
+        protected override void OnTextChanged(EventArgs e)
         {
             base.OnTextChanged(e);
             Invalidate();
@@ -203,29 +205,77 @@ namespace Neo.ApplicationFramework.Controls.Controls
     /// <summary>A picture that shows one of several symbols, picked by its Value.</summary>
     public class SymbolCF : PictureCF
     {
+        private double m_Value;
+
         public SymbolIntervalMapper SymbolIntervalMapper { get; set; }
-        public double Value { get; set; }
+
+        public double Value
+        {
+            get { return m_Value; }
+            set
+            {
+                m_Value = value;
+                SymbolName = SymbolIntervalMapper.GetSymbol(value).SymbolName;
+            }
+        }
     }
 
-    /// <summary>A numeric field.</summary>
+    /// <summary>A numeric field: shows Value; a number typed and confirmed with Enter becomes the new Value.</summary>
     public class AnalogNumeric : ControlCF
     {
         private readonly TextBox m_TextBox = new TextBox { Dock = DockStyle.Fill };
+        private double m_Value;
 
         public AnalogNumeric()
         {
             Controls.Add(m_TextBox);
+            ShowValue();
+            m_TextBox.KeyDown += (sender, e) =>
+            {
+                double typed;
+                if (e.KeyCode != Keys.Enter)
+                {
+                    return;
+                }
+                if (double.TryParse(m_TextBox.Text, NumberStyles.Float, CultureInfo.InvariantCulture, out typed))
+                {
+                    Value = typed;
+                }
+                ShowValue();
+            };
         }
+
+        public event EventHandler ValueChanged;
 
         public BitmapEffectCF BitmapEffect { get; set; }
         public BrushCF BorderBrush { get; set; }
         public ThicknessCF BorderThickness { get; set; }
-        public double Value { get; set; }
+
+        public double Value
+        {
+            get { return m_Value; }
+            set
+            {
+                if (m_Value == value)
+                {
+                    return;
+                }
+                m_Value = value;
+                ShowValue();
+                ValueChanged?.Invoke(this, EventArgs.Empty);
+            }
+        }
+
+        private void ShowValue()
+        {
+            m_TextBox.Text = m_Value.ToString(CultureInfo.InvariantCulture);
+        }
     }
 }
 
 namespace Neo.ApplicationFramework.Controls.TouchListBox
 {
+    using System;
     using System.Drawing;
     using System.Windows.Forms;
     using Neo.ApplicationFramework.Common.Dynamics;
@@ -238,10 +288,22 @@ namespace Neo.ApplicationFramework.Controls.TouchListBox
         private readonly ListBox m_ListBox = new ListBox { Dock = DockStyle.Fill, IntegralHeight = false };
         private string[] m_Texts = new string[0];
 
+        private double m_Value;
+
+        /// <summary>A tapped row sets Value to its interval's value.</summary>
         public TouchListBoxHostCF()
         {
             Controls.Add(m_ListBox);
+            m_ListBox.SelectedIndexChanged += (sender, e) =>
+            {
+                if (m_ListBox.SelectedIndex >= 0)
+                {
+                    Value = IntervalMapper.Intervals[m_ListBox.SelectedIndex].Start;
+                }
+            };
         }
+
+        public event EventHandler ValueChanged;
 
         public BrushCF AlternateBackground { get; set; }
         public Color AlternateForeground { get; set; }
@@ -258,7 +320,22 @@ namespace Neo.ApplicationFramework.Controls.TouchListBox
         public Color SelectedForeground { get; set; }
         public Color SeparatorColor { get; set; }
         public int TouchScrollSensitivity { get; set; }
-        public double Value { get; set; }
+
+        /// <summary>Set from outside, it selects the row whose interval holds it, or none.</summary>
+        public double Value
+        {
+            get { return m_Value; }
+            set
+            {
+                if (m_Value == value)
+                {
+                    return;
+                }
+                m_Value = value;
+                m_ListBox.SelectedIndex = IntervalMapper.Intervals.FindIndex(interval => interval.Start <= value && value <= interval.End);
+                ValueChanged?.Invoke(this, EventArgs.Empty);
+            }
+        }
 
         /// <summary>The rows' texts, in the order of the intervals; a row without one shows its interval's value.</summary>
         public string[] Texts

@@ -197,6 +197,7 @@ namespace Neo.ApplicationFramework.Common.Dynamics
     using System;
     using System.Collections.Generic;
     using System.Globalization;
+    using System.Linq;
     using System.Windows.Forms;
     using Neo.ApplicationFramework.Controls.Symbol;
     using Neo.ApplicationFramework.Tools.OpcClient;
@@ -216,6 +217,13 @@ namespace Neo.ApplicationFramework.Common.Dynamics
         }
 
         public List<SymbolInterval> Intervals { get; private set; }
+
+        /// <summary>The symbol of the interval whose Start..End holds the value, else of the interval with no Start and End.</summary>
+        public MultiSymbolItem GetSymbol(double value)
+        {
+            return (Intervals.FirstOrDefault(interval => interval.Start <= value && value <= interval.End)
+                ?? Intervals.First(interval => interval.Start == null && interval.End == null)).Value;
+        }
     }
 
     public class StringIntervalCF

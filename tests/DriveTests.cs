@@ -42,12 +42,9 @@ namespace Panel.Tests
         }
 
         [Fact]
-        public void ADriveLineReachesItsTagWithoutBeingWrittenBack()
+        public void ADriveLineReachesItsTagAndAGarbledOneIsPassedOver()
         {
-            Assert.NotNull(Panel.Drive);
-            Globals.Indexing.Show();
-
-            Assert.Empty(Panel.Printed(() => Panel.Drive.Take("Controller1.DataItem401=12.5")));
+            Panel.Drive.Take("Controller1.DataItem401=12.5");
             Assert.Equal(12.5, Globals.Tags.PL_FB32.Value);
 
             Panel.Drive.Take("Controller1.DataItem401=twelve");

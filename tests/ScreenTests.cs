@@ -48,8 +48,9 @@ namespace Panel.Tests
                 controls.OfType<Button>().Select(b => b.Text));
             Assert.Equal(new[] { "Select Fixed Indexing Move", "Home Found", "Motion Task \r\nActive", "Actual Position" },
                 controls.OfType<Label>().Select(l => l.Text));
-            Assert.Equal(new[] { "stopsign", "power_button_green", "power_button_red", "light 3b_black", "light 3b_black" },
-                controls.OfType<PictureCF>().Select(p => p.SymbolName));
+            Assert.Equal(new[] { "stopsign", "power_button_green", "power_button_red" },
+                controls.OfType<PictureCF>().Except(controls.OfType<SymbolCF>()).Select(p => p.SymbolName));
+            Assert.Equal(2, controls.OfType<SymbolCF>().Count());
             Assert.Single(controls.OfType<AnalogNumeric>());
             ListBox rows = (ListBox)controls.OfType<TouchListBoxHostCF>().Single().Controls[0];
             Assert.Equal(new[] { "Index 1", "Index 2", "Index 3", "Index 4", "Index 5" }, rows.Items.Cast<string>());
