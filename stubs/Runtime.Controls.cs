@@ -146,6 +146,31 @@ namespace Neo.ApplicationFramework.Controls.Controls
         }
     }
 
+    /// <summary>A control with a bindable Value; ValueChanged is raised only when the value really changes.</summary>
+    public abstract class ValueControlCF : ControlCF
+    {
+        private double m_Value;
+
+        public event EventHandler ValueChanged;
+
+        public double Value
+        {
+            get { return m_Value; }
+            set
+            {
+                if (m_Value == value)
+                {
+                    return;
+                }
+                m_Value = value;
+                OnValueChanged();
+                ValueChanged?.Invoke(this, EventArgs.Empty);
+            }
+        }
+
+        protected abstract void OnValueChanged();
+    }
+
     public class Button : ControlCF
     {
         public BrushCF BorderBrush { get; set; }
@@ -221,10 +246,9 @@ namespace Neo.ApplicationFramework.Controls.Controls
     }
 
     /// <summary>A numeric field: shows Value; a number typed and confirmed with Enter becomes the new Value.</summary>
-    public class AnalogNumeric : ControlCF
+    public class AnalogNumeric : ValueControlCF
     {
         private readonly TextBox m_TextBox = new TextBox { Dock = DockStyle.Fill };
-        private double m_Value;
 
         public AnalogNumeric()
         {
@@ -245,37 +269,24 @@ namespace Neo.ApplicationFramework.Controls.Controls
             };
         }
 
-        public event EventHandler ValueChanged;
-
         public BitmapEffectCF BitmapEffect { get; set; }
         public BrushCF BorderBrush { get; set; }
         public ThicknessCF BorderThickness { get; set; }
 
-        public double Value
+        protected override void OnValueChanged()
         {
-            get { return m_Value; }
-            set
-            {
-                if (m_Value == value)
-                {
-                    return;
-                }
-                m_Value = value;
-                ShowValue();
-                ValueChanged?.Invoke(this, EventArgs.Empty);
-            }
+            ShowValue();
         }
 
         private void ShowValue()
         {
-            m_TextBox.Text = m_Value.ToString(CultureInfo.InvariantCulture);
+            m_TextBox.Text = Value.ToString(CultureInfo.InvariantCulture);
         }
     }
 }
 
 namespace Neo.ApplicationFramework.Controls.TouchListBox
 {
-    using System;
     using System.Drawing;
     using System.Windows.Forms;
     using Neo.ApplicationFramework.Common.Dynamics;
@@ -283,12 +294,10 @@ namespace Neo.ApplicationFramework.Controls.TouchListBox
     using Neo.ApplicationFramework.Controls.Controls;
 
     /// <summary>A list of touch rows, one per interval of its IntervalMapper, hosted in a Windows Forms list box.</summary>
-    public class TouchListBoxHostCF : ControlCF
+    public class TouchListBoxHostCF : ValueControlCF
     {
         private readonly ListBox m_ListBox = new ListBox { Dock = DockStyle.Fill, IntegralHeight = false };
         private string[] m_Texts = new string[0];
-
-        private double m_Value;
 
         /// <summary>A tapped row sets Value to its interval's value.</summary>
         public TouchListBoxHostCF()
@@ -302,8 +311,6 @@ namespace Neo.ApplicationFramework.Controls.TouchListBox
                 }
             };
         }
-
-        public event EventHandler ValueChanged;
 
         public BrushCF AlternateBackground { get; set; }
         public Color AlternateForeground { get; set; }
@@ -321,20 +328,10 @@ namespace Neo.ApplicationFramework.Controls.TouchListBox
         public Color SeparatorColor { get; set; }
         public int TouchScrollSensitivity { get; set; }
 
-        /// <summary>Set from outside, it selects the row whose interval holds it, or none.</summary>
-        public double Value
+        /// <summary>A Value set from outside selects the row whose interval holds it, or none.</summary>
+        protected override void OnValueChanged()
         {
-            get { return m_Value; }
-            set
-            {
-                if (m_Value == value)
-                {
-                    return;
-                }
-                m_Value = value;
-                m_ListBox.SelectedIndex = IntervalMapper.Intervals.FindIndex(interval => interval.Start <= value && value <= interval.End);
-                ValueChanged?.Invoke(this, EventArgs.Empty);
-            }
+            m_ListBox.SelectedIndex = IntervalMapper.Intervals.FindIndex(interval => interval.Start <= Value && Value <= interval.End);
         }
 
         /// <summary>The rows' texts, in the order of the intervals; a row without one shows its interval's value.</summary>
