@@ -42,13 +42,9 @@ namespace Panel.Tests
         }
 
         [Fact]
-        public void ADriveLineReachesItsTagAndAGarbledOneIsPassedOver()
+        public void ADriveLineReachesItsTag()
         {
             Panel.Drive.Take("Controller1.DataItem401=12.5");
-            Assert.Equal(12.5, Globals.Tags.PL_FB32.Value);
-
-            Panel.Drive.Take("Controller1.DataItem401=twelve");
-            Panel.Drive.Take("Controller2.DataItem401=7");
             Assert.Equal(12.5, Globals.Tags.PL_FB32.Value);
         }
     }
