@@ -1,11 +1,13 @@
 // Stand-in for the panel runtime's tags and data bindings (see stubs/Runtime.cs). A tag holds a value; a tag on
 // a drive's data item passes each value written to it on to the drive (stubs/Drive.cs) and takes the values
-// the drive reports. A tag with no address is internal: its value stays in the panel.
+// the drive reports. A tag with no address is internal: its value stays in the panel. The drive's values are raw:
+// a global data item holds raw * gain + offset and sends the drive (value - offset) / gain.
 namespace Neo.ApplicationFramework.Tools.OpcClient
 {
     using System;
     using System.Collections.Generic;
     using System.ComponentModel;
+    using System.Globalization;
     using System.Linq;
     using Devices;
     using Neo.ApplicationFramework.Interfaces;
@@ -94,7 +96,7 @@ namespace Neo.ApplicationFramework.Tools.OpcClient
             {
                 if (m_Drive != null)
                 {
-                    m_Drive.Write(m_DataItem, value);
+                    m_Drive.Write(m_DataItem, ToDrive(value));
                 }
                 Take(value);
             }
@@ -117,10 +119,22 @@ namespace Neo.ApplicationFramework.Tools.OpcClient
             {
                 if (dataItem == m_DataItem)
                 {
-                    Take(value);
+                    Take(FromDrive(value));
                 }
             };
-            Take(drive.Read(m_DataItem));
+            Take(FromDrive(drive.Read(m_DataItem)));
+        }
+
+        /// <summary>The tag's value of a raw value from the drive; as it is, unless the tag scales it.</summary>
+        protected virtual object FromDrive(object raw)
+        {
+            return raw;
+        }
+
+        /// <summary>The raw value the drive is sent for a value written to the tag.</summary>
+        protected virtual object ToDrive(object value)
+        {
+            return value;
         }
 
         private void Take(object value)
@@ -152,11 +166,16 @@ namespace Neo.ApplicationFramework.Tools.OpcClient
 
     public class GlobalDataItem : TagBase
     {
+        private readonly double m_Gain;
+        private readonly double m_GainOffset;
+
         public GlobalDataItem(string name, BEDATATYPE dataType, int size, int offset, double gain, double gainOffset,
             bool isArray, string trigger, AccessRights accessRights, string pollGroupName, bool alwaysActive,
             bool nonVolatile, BEDATATYPE controllerDataType, string description, int arraySize, string indexRegister, string alarmText)
             : base(name)
         {
+            m_Gain = gain;
+            m_GainOffset = gainOffset;
             GlobalDataSubItems = new List<GlobalDataSubItem>();
         }
 
@@ -170,6 +189,18 @@ namespace Neo.ApplicationFramework.Tools.OpcClient
                 GlobalDataSubItem subItem = GlobalDataSubItems.First();
                 return subItem.Controllers.Length == 0 ? "" : subItem.Controllers[0] + "." + subItem.DataItems[0];
             }
+        }
+
+        /// <summary>The drive's raw value times the gain, plus the offset.</summary>
+        protected override object FromDrive(object raw)
+        {
+            return Convert.ToDouble(raw, CultureInfo.InvariantCulture) * m_Gain + m_GainOffset;
+        }
+
+        /// <summary>A value written to the tag, less the offset, divided by the gain.</summary>
+        protected override object ToDrive(object value)
+        {
+            return (Convert.ToDouble(value, CultureInfo.InvariantCulture) - m_GainOffset) / m_Gain;
         }
     }
 

@@ -52,11 +52,11 @@ namespace Panel.Tests
             AnalogNumeric field = OnIndexing<AnalogNumeric>()[0];
             TextBox text = (TextBox)field.Controls[0];
 
-            Assert.Empty(Panel.Printed(() => Panel.Drive.Take("Controller1.DataItem401=12.5")));
+            Assert.Empty(Panel.Printed(() => Panel.Drive.Take("Controller1.DataItem401=12500")));
             Assert.Equal("12.5", text.Text);
 
             text.Text = "7.25";
-            Assert.Equal(new[] { "Controller1.DataItem401=7.25" }, Panel.Printed(() => Panel.Raise(text, "OnKeyDown", new KeyEventArgs(Keys.Enter))));
+            Assert.Equal(new[] { "Controller1.DataItem401=7250" }, Panel.Printed(() => Panel.Raise(text, "OnKeyDown", new KeyEventArgs(Keys.Enter))));
             Assert.Equal(7.25, Globals.Tags.PL_FB32.Value);
 
             text.Text = "seven";

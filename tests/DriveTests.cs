@@ -44,7 +44,7 @@ namespace Panel.Tests
         [Fact]
         public void ADriveLineReachesItsTag()
         {
-            Panel.Drive.Take("Controller1.DataItem401=12.5");
+            Panel.Drive.Take("Controller1.DataItem401=12500");
             Assert.Equal(12.5, Globals.Tags.PL_FB32.Value);
         }
     }
