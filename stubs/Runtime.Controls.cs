@@ -173,6 +173,12 @@ namespace Neo.ApplicationFramework.Controls.Controls
 
     public class Button : ControlCF
     {
+        /// <summary>Each tap is a click, as on the panel: a second tap soon after the first is one too.</summary>
+        protected override void OnDoubleClick(EventArgs e)
+        {
+            OnClick(e);
+        }
+
         public BrushCF BorderBrush { get; set; }
         public ThicknessCF BorderThickness { get; set; }
         public bool ForceTransparency { get; set; }

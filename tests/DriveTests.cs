@@ -19,6 +19,8 @@ namespace Panel.Tests
         [InlineData("Menu", "power_button_green", "OnMouseDown", "m_Picture2 MouseDown Set Tag Tags.DRV_EN", "DataItem22")]
         [InlineData("Menu", "power_button_red", "OnMouseDown", "m_Picture3 MouseDown Set Tag Tags.DRV_DIS", "DataItem20")]
         [InlineData("Indexing", "Start Homing", "OnClick", "m_Button3 Click Set Tag Tags.HOME_MOVE", "DataItem73")]
+        // A second tap soon after the first comes as a double click: the button acts on it too.
+        [InlineData("Indexing", "Start Homing", "OnDoubleClick", "m_Button3 Click Set Tag Tags.HOME_MOVE", "DataItem73")]
         public void ATapLogsAndSetsItsTagOnTheDrive(string screen, string caption, string onEvent, string auditLine, string dataItem)
         {
             Panel.Drive.Take("Controller1." + dataItem + "=0");
