@@ -251,7 +251,7 @@ namespace Neo.ApplicationFramework.Controls.Controls
         }
     }
 
-    /// <summary>A numeric field: shows Value; a number typed and confirmed with Enter becomes the new Value.</summary>
+    /// <summary>A numeric field: shows Value; a number typed and confirmed with Enter becomes the new Value, else the field shows Value again when it loses focus.</summary>
     public class AnalogNumeric : ValueControlCF
     {
         private readonly TextBox m_TextBox = new TextBox { Dock = DockStyle.Fill };
@@ -273,6 +273,7 @@ namespace Neo.ApplicationFramework.Controls.Controls
                 }
                 ShowValue();
             };
+            m_TextBox.LostFocus += (sender, e) => ShowValue();
         }
 
         public BitmapEffectCF BitmapEffect { get; set; }

@@ -63,6 +63,10 @@ namespace Panel.Tests
             Assert.Empty(Panel.Printed(() => Panel.Raise(text, "OnKeyDown", new KeyEventArgs(Keys.Enter))));
             Assert.Equal(7.25, field.Value);
             Assert.Equal("7.25", text.Text);
+
+            text.Text = "5";
+            Assert.Empty(Panel.Printed(() => Panel.Raise(text, "OnLostFocus", System.EventArgs.Empty)));
+            Assert.Equal("7.25", text.Text);
         }
     }
 }
