@@ -443,11 +443,10 @@ namespace Neo.ApplicationFramework.Generated
             // matches the empty BindAliases.
             var instanceList = new List<AliasInstanceCF>(1);
             instanceList.Add(this.CreateInstanceData_Default());
-            var instancesData = new AliasInstancesCF
+            return new AliasInstancesCF
             {
                 Instances = instanceList.ToArray(),
             };
-            return instancesData;
         }
         private AliasInstanceCF CreateInstanceData_Default()
         {

@@ -434,11 +434,10 @@ namespace Neo.ApplicationFramework.Generated
         {
             // The alias value array is empty because no control on this screen binds to an alias,
             // which is also why BindAliases has nothing to relink.
-            AliasInstanceCF aliasInstanceCF = new AliasInstanceCF() { 
+            return new AliasInstanceCF() { 
                     Name = "Default",
                     Values = new Neo.ApplicationFramework.Common.Alias.Entities.AliasValueCF[] {
                     }};
-            return aliasInstanceCF;
         }
         
         /// <summary>
