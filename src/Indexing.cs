@@ -53,7 +53,7 @@ namespace Neo.ApplicationFramework.Generated
         {
             this.InitializeComponent();
             // Button1 is wired through its adapter property and Button3 through the field. Both
-            // end up on the same button click event.
+            // end up on their own button's Click event.
             this.Button1.Click += new EventHandler(this.Button1_Click);
             this.m_Button3.Click += new EventHandler(this.m_Button3_Action_Click);
             // This runs after InitializeComponent, so the guard flag is already set and the texts
