@@ -9,7 +9,7 @@ namespace Panel.Tests
     {
         private static void Tap(string screen, string caption, string onEvent)
         {
-            Form form = screen == "Menu" ? Globals.Menu : (Form)Globals.Indexing;
+            Form form = screen == "Menu" ? Globals.Menu : Globals.Indexing;
             form.Show();
             Panel.Raise(Panel.Control<Control>(form, caption), onEvent, new MouseEventArgs(MouseButtons.Left, 1, 5, 5, 0));
         }
