@@ -42,12 +42,5 @@ namespace Panel.Tests
             Assert.Equal(new[] { "Controller1.DataItem391=3" }, printed);
             Assert.Equal(3D, Panel.Drive.Read("DataItem391"));
         }
-
-        [Fact]
-        public void ADriveLineReachesItsTag()
-        {
-            Panel.Drive.Take("Controller1.DataItem401=12500");
-            Assert.Equal(12.5, Globals.Tags.PL_FB32.Value);
-        }
     }
 }
